@@ -139,13 +139,6 @@ namespace RED_StateMachine
             // 
             this.image_TreeLevel.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("image_TreeLevel.ImageStream")));
             this.image_TreeLevel.TransparentColor = System.Drawing.Color.Transparent;
-            this.image_TreeLevel.Images.SetKeyName(0, "Root.bmp");
-            this.image_TreeLevel.Images.SetKeyName(1, "Defualt.bmp");
-            this.image_TreeLevel.Images.SetKeyName(2, "Super.bmp");
-            this.image_TreeLevel.Images.SetKeyName(3, "NonInterupt.bmp");
-            this.image_TreeLevel.Images.SetKeyName(4, "DefaultSub.bmp");
-            this.image_TreeLevel.Images.SetKeyName(5, "SuperSub.bmp");
-            this.image_TreeLevel.Images.SetKeyName(6, "NonInteruptSub.bmp");
             // 
             // Tree_Menu
             // 
@@ -628,18 +621,6 @@ namespace RED_StateMachine
             // 
             this.imageList_Game.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList_Game.ImageStream")));
             this.imageList_Game.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList_Game.Images.SetKeyName(0, "Game0.bmp");
-            this.imageList_Game.Images.SetKeyName(1, "Game1.bmp");
-            this.imageList_Game.Images.SetKeyName(2, "Game2.bmp");
-            this.imageList_Game.Images.SetKeyName(3, "Game3.bmp");
-            this.imageList_Game.Images.SetKeyName(4, "Game4.bmp");
-            this.imageList_Game.Images.SetKeyName(5, "Game5.bmp");
-            this.imageList_Game.Images.SetKeyName(6, "Game6.bmp");
-            this.imageList_Game.Images.SetKeyName(7, "Game7.bmp");
-            this.imageList_Game.Images.SetKeyName(8, "Game8.bmp");
-            this.imageList_Game.Images.SetKeyName(9, "Game9.bmp");
-            this.imageList_Game.Images.SetKeyName(10, "physical-robot.png");
-            this.imageList_Game.Images.SetKeyName(11, "virtual-robot.png");
             // 
             // tB_RobotID
             // 

@@ -121,7 +121,7 @@ namespace RED_StateMachine
 		bool bLoadProject = true;
 		bool bHasInialized = false;
 		string OverWrittenFile = "My123sdfjsflksdfsdfsflkj";
-		bool bProjectSaved = false;
+		bool bProjectSaved = true;
 		TeamNameForm team_name_frm = new TeamNameForm();
 		private void RED_StateMachineForm_Load(object sender, System.EventArgs e)
 		{

@@ -40,7 +40,8 @@ namespace RED_StateMachine
         STATEMENT,//26
         IF_STATEMENT,//27
         IF_EXPRESSION,//28
-        EXPRESSION//29
+        EXPRESSION,//29
+        WORD//30
 
     }
 

@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+using RED_StateMachine;
+
+namespace HostExample
+{
+    /// <summary>
+    /// Does the host's part and no more: opens the AI Development Panel on the CsBot rescue robot's
+    /// interface with the key that this program is started with. It holds no key of its own.
+    /// </summary>
+    static class Program
+    {
+        [STAThread]
+        static void Main(string[] args)
+        {
+            string key = args.Length > 0 ? args[0] : "";
+            Application.Run(new RED_StateMachineForm(key, "SYS\\Rescue_CSBot.rdi", CSCategory.Primary, CsBotType.CsBot));
+        }
+    }
+}
