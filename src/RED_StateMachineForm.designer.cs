@@ -2089,7 +2089,7 @@ namespace RED_StateMachine
 			}
 
 			TreeNode myNode = tree_Strategy.SelectedNode;
-			int gameID = _WorldID;
+			int gameID = _WorldID - 1;
 
 			int level = GetTreeLevel(myNode);
 

@@ -74,7 +74,7 @@ namespace RED_StateMachine.Tests
             {
                 for (int i = 0; i < boxes.Length; i += 2)
                     form.Controls.Find(boxes[i], true)[0].Text = boxes[i + 1];
-                ((Button)form.Controls.Find(button, true)[0]).PerformClick();
+                Press(form, button);
             };
         }
 
@@ -86,6 +86,38 @@ namespace RED_StateMachine.Tests
         public static object Call(object o, string method, params object[] args)
         {
             return o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
+        }
+
+        public static void Menu(Form panel, string item, params Action<Form>[] answers)
+        {
+            Drive(() => Field<ToolStripMenuItem>(panel, item).PerformClick(), answers);
+        }
+
+        public static void Click(Form form, string button, params Action<Form>[] answers)
+        {
+            Drive(() => Press(form, button), answers);
+        }
+
+        /// <summary>
+        /// Clicks a button, inside an answer: the windows it opens take the next answers.
+        /// </summary>
+        public static void Press(Form form, string button)
+        {
+            ((Button)form.Controls.Find(button, true)[0]).PerformClick();
+        }
+
+        public static T Get<T>(Form form, string control) where T : Control
+        {
+            return (T)form.Controls.Find(control, true)[0];
+        }
+
+        /// <summary>
+        /// Adds a statement with the tree's menu: beside the selected one, or under it.
+        /// </summary>
+        public static TreeNode Add(Form panel, string name, bool sub = false)
+        {
+            Menu(panel, sub ? "addLeafAtSubLevelToolStripMenuItem" : "addLeafAtCurrentLevelToolStripMenuItem", Fill("bt_OK", "tb_Name", name));
+            return Field<TreeView>(panel, "tree_Strategy").SelectedNode;
         }
 
         /// <summary>
