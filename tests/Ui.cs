@@ -22,7 +22,6 @@ namespace RED_StateMachine.Tests
 
         public static readonly Action<Form> Yes = f => f.DialogResult = DialogResult.Yes;
         public static readonly Action<Form> No = f => f.DialogResult = DialogResult.No;
-        public static readonly Action<Form> OK = f => f.DialogResult = DialogResult.OK;
 
         /// <summary>
         /// Runs the action. A message box with only an OK button is read and closed; every other
@@ -75,6 +74,18 @@ namespace RED_StateMachine.Tests
                 for (int i = 0; i < boxes.Length; i += 2)
                     form.Controls.Find(boxes[i], true)[0].Text = boxes[i + 1];
                 Press(form, button);
+            };
+        }
+
+        /// <summary>
+        /// An answer for an open-file dialog: the file's path in its name box, then Open.
+        /// </summary>
+        public static Action<Form> OpenFile(string path)
+        {
+            return form =>
+            {
+                form.Controls.OfType<ComboBox>().First(box => box.GetType() == typeof(ComboBox) && box.Text == "").Text = path;
+                form.Controls.OfType<Button>().First(button => button.Text == "Open").PerformClick();
             };
         }
 
