@@ -27,9 +27,30 @@ namespace RED_StateMachine
 		};
 
 
+        /// <summary>
+        /// The kind of one word, without the separator characters carried into it: NULL for no
+        /// word, IF, ELSE, a type name, INT for a number or a name, RELATION for the joins && and
+        /// ||, and WORD for anything else.
+        /// </summary>
         private static SyntaxEelement GetWordType(string word)
         {
-            return SyntaxEelement.ERROR;
+            word = word.Trim(op_chars.Concat(" \t\r\n;{}").ToArray());
+            if (word.Length == 0) return SyntaxEelement.NULL;
+            switch (word)
+            {
+                case "if": return SyntaxEelement.IF;
+                case "else": return SyntaxEelement.ELSE;
+                case "void": return SyntaxEelement.VOID;
+                case "bool": return SyntaxEelement.BOOL;
+                case "char": return SyntaxEelement.CHAR;
+                case "byte": return SyntaxEelement.BYTE;
+                case "int": return SyntaxEelement.INT;
+                case "&&":
+                case "||": return SyntaxEelement.RELATION;
+            }
+            if (char.IsDigit(word[0]) ? word.All(char.IsDigit) : word.All(ch => char.IsLetterOrDigit(ch) || ch == '_'))
+                return SyntaxEelement.INT;
+            return SyntaxEelement.WORD;
         }
 
         /// <summary>
@@ -41,12 +62,11 @@ namespace RED_StateMachine
             List<SyntaxEelement> codes = new List<SyntaxEelement>();
             if (s == null) return codes;
             string current_s = "";
-            // The bound stops one short of the end so that s[i + 1] is always in range for the
-            // look-ahead in c2.
-            for (int i = 0; i < s.Length - 1; i++)
+            // The look-ahead c2 is '\0' at the last character.
+            for (int i = 0; i < s.Length; i++)
             {
                 char c = s[i];
-                char c2 = s[i + 1];
+                char c2 = i + 1 < s.Length ? s[i + 1] : '\0';
                 if (c == ' ')
                 {
                     SyntaxEelement e1;
@@ -124,7 +144,7 @@ namespace RED_StateMachine
                         codes.Add(e1);
                     }
                     else { codes.Add(e1); break; }
-                    codes.Add(SyntaxEelement.RIGHT_BRACE);
+                    codes.Add(SyntaxEelement.LEFT_BRACE);
                     current_s = "";
                 }
                 else if (c == '}')
@@ -195,8 +215,9 @@ namespace RED_StateMachine
                     } else { codes.Add(e1); break; }
                     codes.Add(SyntaxEelement.RELATION);
                     current_s = "";
+                    if (c2 == '=') i++;
                 }
-                else if ((c == '=' || (c == '!' && c2 == '=')))
+                else if ((c == '=' && c2 == '=') || (c == '!' && c2 == '='))
                 {
                     SyntaxEelement e1;
                     e1 = GetWordType(current_s);
@@ -259,12 +280,77 @@ namespace RED_StateMachine
                 // second character of the pair.
                 current_s += s[i];
             }
+            codes.Add(GetWordType(current_s));
             return codes;
         }
 
+        /// <summary>
+        /// Reduces one group's tokens, NULL words left out, to one: VOID for none, INT or BOOL for
+        /// an expression, IF_STATEMENT for one if statement, STATEMENT for a statement or a run of
+        /// statements and blocks, ERROR for anything else.
+        /// </summary>
         private static SyntaxEelement ParseSimpleString(List<SyntaxEelement> codes)
         {
-            return SyntaxEelement.ERROR;
+            List<SyntaxEelement> tokens = codes.FindAll(c => c != SyntaxEelement.NULL);
+            if (tokens.Count == 0) return SyntaxEelement.VOID;
+            SyntaxEelement result = GetSimpleExpressionType(tokens, 0, tokens.Count);
+            if (result != SyntaxEelement.ERROR) return result;
+            int i = 0, count = 0;
+            while (i < tokens.Count)
+            {
+                result = ParseStatement(tokens, ref i);
+                if (result == SyntaxEelement.ERROR) return result;
+                count++;
+            }
+            return count == 1 ? result : SyntaxEelement.STATEMENT;
+        }
+
+        /// <summary>
+        /// The type of tokens[from..to) as one expression: operands (each after an optional
+        /// negation or sign) joined by operators; BOOL when a relation, a join, a negation or a
+        /// BOOL operand makes it a condition, else INT; ERROR when it is no expression.
+        /// </summary>
+        private static SyntaxEelement GetSimpleExpressionType(List<SyntaxEelement> tokens, int from, int to)
+        {
+            bool operand = false, condition = false;
+            for (int i = from; i < to; i++)
+            {
+                SyntaxEelement t = tokens[i];
+                if (!operand && (t == SyntaxEelement.INT || t == SyntaxEelement.CHAR || t == SyntaxEelement.BYTE || t == SyntaxEelement.BOOL))
+                    operand = true;
+                else if (!operand && (t == SyntaxEelement.LOGICAL_NEGATAION || t == SyntaxEelement.PLUS)) { }
+                else if (operand && (t == SyntaxEelement.PLUS || t == SyntaxEelement.MULTIPLICATION || t == SyntaxEelement.RELATION))
+                    operand = false;
+                else return SyntaxEelement.ERROR;
+                condition |= t == SyntaxEelement.BOOL || t == SyntaxEelement.LOGICAL_NEGATAION || t == SyntaxEelement.RELATION;
+            }
+            if (!operand) return SyntaxEelement.ERROR;
+            return condition ? SyntaxEelement.BOOL : SyntaxEelement.INT;
+        }
+
+        /// <summary>
+        /// One statement from tokens[i], moving i past it: a block, an IF_EXPRESSION with its
+        /// statement and an optional ELSE part (IF_STATEMENT), or an assignment or expression ended
+        /// by ';' (STATEMENT); ERROR otherwise.
+        /// </summary>
+        private static SyntaxEelement ParseStatement(List<SyntaxEelement> tokens, ref int i)
+        {
+            SyntaxEelement first = tokens[i++];
+            if (first == SyntaxEelement.VOID || first == SyntaxEelement.STATEMENT || first == SyntaxEelement.IF_STATEMENT)
+                return SyntaxEelement.STATEMENT;
+            if (first == SyntaxEelement.IF_EXPRESSION)
+            {
+                if (i == tokens.Count || ParseStatement(tokens, ref i) == SyntaxEelement.ERROR) return SyntaxEelement.ERROR;
+                if (i < tokens.Count && tokens[i] == SyntaxEelement.ELSE &&
+                    (++i == tokens.Count || ParseStatement(tokens, ref i) == SyntaxEelement.ERROR)) return SyntaxEelement.ERROR;
+                return SyntaxEelement.IF_STATEMENT;
+            }
+            int start = i - 1, end = tokens.IndexOf(SyntaxEelement.SEMICOLON, start);
+            if (end < 0) return SyntaxEelement.ERROR;
+            i = end + 1;
+            if (end - start > 2 && tokens[start + 1] == SyntaxEelement.ASSIGNMENT && GetSimpleExpressionType(tokens, start, start + 1) != SyntaxEelement.ERROR)
+                start += 2;
+            return GetSimpleExpressionType(tokens, start, end) == SyntaxEelement.ERROR ? SyntaxEelement.ERROR : SyntaxEelement.STATEMENT;
         }
 
         /// <summary>
@@ -276,13 +362,13 @@ namespace RED_StateMachine
             List<SE_NODE> syntax_tree = new List<SE_NODE>();
             // The VOID node at index 0 is the root and holds top-level tokens; it is never popped,
             // so a count below 2 at a closing symbol means no group is open.
-            SE_NODE node = new SE_NODE() { val = SyntaxEelement.VOID };
+            SE_NODE node = new SE_NODE() { val = SyntaxEelement.VOID, node_codes = new List<SyntaxEelement>() };
             syntax_tree.Add(node);
             for (int i = 0; i < codes.Count; i++)
             {
                 if (codes[i] == SyntaxEelement.LEFT_BRACKET || codes[i] == SyntaxEelement.LEFT_PARENTHESIS)
                 {
-                    node = new SE_NODE() { val = codes[i] };
+                    node = new SE_NODE() { val = codes[i], node_codes = new List<SyntaxEelement>() };
                     syntax_tree.Add(node);
                     continue;
                 }
@@ -348,13 +434,14 @@ namespace RED_StateMachine
         }
         /// <summary>
         /// Tokenizes the source and classifies it: statements, empty text reduced to VOID, and
-        /// IF_STATEMENT give STATEMENT; an EXPRESSION gives BOOL; everything else gives ERROR.
+        /// IF_STATEMENT give STATEMENT; a BOOL or an EXPRESSION gives BOOL; everything else gives
+        /// ERROR.
         /// </summary>
         public static SyntaxEelement IsStatements(string source_code)
         {
             List<SyntaxEelement> codes = ParseSourceCode(source_code);
             List<SE_NODE> code_tree = new List<SE_NODE>();
-            SE_NODE node = new SE_NODE() { val = SyntaxEelement.VOID };
+            SE_NODE node = new SE_NODE() { val = SyntaxEelement.VOID, node_codes = new List<SyntaxEelement>() };
             code_tree.Add(node);
             for (int i = 0; i < codes.Count; i++)
             {
@@ -363,7 +450,7 @@ namespace RED_StateMachine
                 if (codes[i] == SyntaxEelement.LEFT_BRACE || codes[i] == SyntaxEelement.LEFT_BRACKET ||
                     codes[i] == SyntaxEelement.LEFT_PARENTHESIS)
                 {
-                    node = new SE_NODE() { val = codes[i] };
+                    node = new SE_NODE() { val = codes[i], node_codes = new List<SyntaxEelement>() };
                     code_tree.Add(node);
                     continue;
                 }
@@ -376,10 +463,10 @@ namespace RED_StateMachine
                     SyntaxEelement t = ParseSimpleString(node.node_codes);
                     if ( t== SyntaxEelement.ERROR) return SyntaxEelement.ERROR;
                     List<SyntaxEelement> list = code_tree[code_tree.Count - 1].node_codes;
-                    int index = list.Count - 1;
+                    int index = list.FindLastIndex(c => c != SyntaxEelement.NULL);
                     // Same folding as in GetExpressionType: IF followed by a BOOL group becomes
-                    // one IF_EXPRESSION token.
-                    if (t == SyntaxEelement.BOOL && list[index] == SyntaxEelement.IF)
+                    // one IF_EXPRESSION token; empty words (NULL) between them do not count.
+                    if (t == SyntaxEelement.BOOL && index >= 0 && list[index] == SyntaxEelement.IF)
                     {
                         list.RemoveAt(index);
                         list.Add(SyntaxEelement.IF_EXPRESSION);
@@ -395,10 +482,10 @@ namespace RED_StateMachine
                     if (code_tree.Count < 2) return SyntaxEelement.ERROR;
                     node = code_tree[code_tree.Count - 1];
                     code_tree.RemoveAt(code_tree.Count - 1);
-                    if (node.val != SyntaxEelement.RIGHT_BRAKET) return SyntaxEelement.ERROR;
+                    if (node.val != SyntaxEelement.LEFT_BRACKET) return SyntaxEelement.ERROR;
                     SyntaxEelement t = ParseSimpleString(node.node_codes);
                     if (t == SyntaxEelement.ERROR) return SyntaxEelement.ERROR;
-                    if (t != SyntaxEelement.CHAR || t != SyntaxEelement.INT) return SyntaxEelement.ERROR;
+                    if (t != SyntaxEelement.CHAR && t != SyntaxEelement.INT) return SyntaxEelement.ERROR;
                     List<SyntaxEelement> list = code_tree[code_tree.Count - 1].node_codes;
                     int index = list.Count-1;
                     SyntaxEelement l = list[index];
@@ -415,7 +502,7 @@ namespace RED_StateMachine
                     if (code_tree.Count < 2) return SyntaxEelement.ERROR;
                     node = code_tree[code_tree.Count - 1];
                     code_tree.RemoveAt(code_tree.Count - 1);
-                    if (node.val != SyntaxEelement.RIGHT_BRACE) return SyntaxEelement.ERROR;
+                    if (node.val != SyntaxEelement.LEFT_BRACE) return SyntaxEelement.ERROR;
                     SyntaxEelement t = ParseSimpleString(node.node_codes);
                     // A brace block must reduce to VOID, IF_STATEMENT or STATEMENT; it then stands
                     // in its parent as that single token, and anything else fails the whole
@@ -433,10 +520,9 @@ namespace RED_StateMachine
             if (code_tree.Count != 1) return SyntaxEelement.ERROR;
             SyntaxEelement result = ParseSimpleString(code_tree[0].node_codes);
             if (result == SyntaxEelement.VOID || result == SyntaxEelement.IF_STATEMENT ||
-                        result == SyntaxEelement.STATEMENT ||
-                        result == SyntaxEelement.BOOL) return SyntaxEelement.STATEMENT;
-            // An EXPRESSION at the root is reported as a boolean expression rather than a
-            // statement.
+                        result == SyntaxEelement.STATEMENT) return SyntaxEelement.STATEMENT;
+            // A BOOL or an EXPRESSION at the root is reported as a boolean expression rather than
+            // a statement.
             if (result == SyntaxEelement.BOOL || result == SyntaxEelement.EXPRESSION) return SyntaxEelement.BOOL;
             return SyntaxEelement.ERROR;
         }
