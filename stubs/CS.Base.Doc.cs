@@ -14,7 +14,7 @@ namespace CS.Base.Doc
         /// The environment variable that names the host's root folder; the running program's
         /// folder when it is not set.
         /// </summary>
-        public const string RootVariable = "CSF_ROOT";
+        const string RootVariable = "CSF_ROOT";
 
         public static bool bSuperTeam = false;
 

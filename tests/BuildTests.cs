@@ -13,13 +13,6 @@ namespace RED_StateMachine.Tests
     /// </summary>
     public class BuildTests
     {
-        static string NewFolder()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + "/";
-            Directory.CreateDirectory(folder);
-            return folder;
-        }
-
         /// <summary>
         /// World 1: "Near" turns when the front ultrasonic reads 0 to 50, else "Ahead" drives on.
         /// World 2: "Spin".
@@ -53,7 +46,7 @@ namespace RED_StateMachine.Tests
         [Fact]
         public void Build_writes_ai_c_and_its_library_and_the_AI_drives_by_its_statements()
         {
-            string folder = NewFolder();
+            string folder = Ui.NewFolder();
             RED_StateMachineForm panel = OpenProject();
             Ui.Get<TextBox>(panel, "tB_RobotID").Text = "2";
             Ui.Click(panel, "bt_SaveRealAI");
@@ -78,7 +71,7 @@ namespace RED_StateMachine.Tests
         [Fact]
         public void The_virtual_robot_builds_an_AI_file_under_the_refused_team_name_or_reports_its_errors()
         {
-            string folder = NewFolder();
+            string folder = Ui.NewFolder();
             File.WriteAllText(folder + "robo.c", "int Speed = 1;\n#define DLL_EXPORT\nDLL_EXPORT char* GetTeamName()\n{\n     return \"Robo Team\";\n}\n");
             File.WriteAllText(folder + "broken.c", "int Speed = ;\n");
             RED_StateMachineForm panel = Ui.OpenPanel();
@@ -111,7 +104,7 @@ namespace RED_StateMachine.Tests
             RED_StateMachineForm panel = Ui.OpenPanel();
             Ui.Click(panel, "bt_CSharp");
             Assert.Equal(new[] { "Please create and build your AI!" }, Ui.Messages);
-            CSR.AI_Manager.AI.ProjectFolder = NewFolder();
+            CSR.AI_Manager.AI.ProjectFolder = Ui.NewFolder();
             File.WriteAllText(CSR.AI_Manager.AI.ProjectFolder + "ai.c", "");
             Ui.Click(panel, "bt_CSharp");
             Assert.Equal(new[] { "Please set a default application for opening \".c\" file, such as Visual Studio or Notepad" }, Ui.Messages);

@@ -11,18 +11,6 @@ namespace RED_StateMachine.Tests
     /// </summary>
     public class ProjectTests
     {
-        static string NewFolder()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + "/";
-            Directory.CreateDirectory(folder);
-            return folder;
-        }
-
-        static string[] Names(TreeNodeCollection nodes)
-        {
-            return nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
-        }
-
         /// <summary>
         /// Statements in both worlds (one with a sub-statement), a state and a global variable.
         /// </summary>
@@ -43,7 +31,7 @@ namespace RED_StateMachine.Tests
         [Fact]
         public void A_saved_project_loads_back_the_same_into_a_new_panel()
         {
-            string folder = NewFolder();
+            string folder = Ui.NewFolder();
             RED_StateMachineForm panel = OpenProject();
             Ui.Click(panel, "bt_Save_Strategy", Ui.Fill("bt_OK", "tb_Name", "Rescue1", "tb_Folder", folder));
             Assert.True(File.Exists(folder + "Rescue1.smp"));
@@ -54,21 +42,21 @@ namespace RED_StateMachine.Tests
             TreeView tree = Ui.Field<TreeView>(panel, "tree_Strategy");
             Ui.Click(panel, "bt_Load_Strategy", Ui.OpenFile(folder + "Rescue1.smp"));
             Assert.Equal("Rescue1 - AI Development Panel", panel.Text);
-            Assert.Equal(new[] { "Follow" }, Names(tree.Nodes[0].Nodes));
-            Assert.Equal(new[] { "Turn" }, Names(tree.Nodes[0].Nodes[0].Nodes));
+            Assert.Equal(new[] { "Follow" }, Ui.Names(tree.Nodes[0].Nodes));
+            Assert.Equal(new[] { "Turn" }, Ui.Names(tree.Nodes[0].Nodes[0].Nodes));
             Assert.Equal(4, ((SM_Node)tree.Nodes[0].Nodes[0].Tag).Action.actuators[0].val);
             Assert.Equal("07", Ui.Get<TextBox>(panel, "tB_RobotID").Text);
             Assert.Equal(new[] { "Near" }, AI_Manager.AI.States.Select(s => s.Name));
             Assert.Contains(AI_Manager.AI.GVariables, v => v.Name == "Speed");
             Ui.Call(panel, "lb_World2_Click", null, null);
-            Assert.Equal(new[] { "Search" }, Names(tree.Nodes[0].Nodes));
+            Assert.Equal(new[] { "Search" }, Ui.Names(tree.Nodes[0].Nodes));
             panel.Dispose();
         }
 
         [Fact]
         public void Loading_refuses_a_file_that_is_no_project_and_one_of_another_robot_interface()
         {
-            string folder = NewFolder();
+            string folder = Ui.NewFolder();
             File.WriteAllText(folder + "notes.smp", "not a project");
             RED_StateMachineForm panel = OpenProject();
             Ui.Click(panel, "bt_Load_Strategy", Ui.OpenFile(folder + "notes.smp"));
@@ -78,14 +66,14 @@ namespace RED_StateMachine.Tests
             File.WriteAllText(folder + "Old.smp", File.ReadAllText(folder + "Old.smp").Replace("US_Front", "US_Ahead"));
             Ui.Click(panel, "bt_Load_Strategy", Ui.OpenFile(folder + "Old.smp"));
             Assert.StartsWith("Since Robot interface is changed, old version AI is not supported.", Ui.Messages.Single());
-            Assert.Equal(new[] { "Search" }, Names(Ui.Field<TreeView>(panel, "tree_Strategy").Nodes[0].Nodes));
+            Assert.Equal(new[] { "Search" }, Ui.Names(Ui.Field<TreeView>(panel, "tree_Strategy").Nodes[0].Nodes));
             panel.Dispose();
         }
 
         [Fact]
         public void New_empties_the_tree_and_closing_asks_to_save_a_changed_project()
         {
-            string folder = NewFolder();
+            string folder = Ui.NewFolder();
             RED_StateMachineForm panel = OpenProject();
             Ui.Click(panel, "bt_NewProject", Ui.No, Ui.Fill("bt_OK", "tb_Name", "Fresh", "tb_Folder", folder));
             Assert.Equal("Would you like to save the current project?", Ui.Messages.Single());

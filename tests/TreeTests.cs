@@ -10,11 +10,6 @@ namespace RED_StateMachine.Tests
     /// </summary>
     public class TreeTests
     {
-        static string[] Names(TreeNodeCollection nodes)
-        {
-            return nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
-        }
-
         [Fact]
         public void Statements_are_added_to_three_levels_only_and_never_beside_the_root()
         {
@@ -22,7 +17,7 @@ namespace RED_StateMachine.Tests
             TreeView tree = Ui.Field<TreeView>(panel, "tree_Strategy");
             TreeNode a = Ui.Add(panel, "A", true);
             Ui.Add(panel, "B");
-            Assert.Equal(new[] { "A", "B" }, Names(tree.Nodes[0].Nodes));
+            Assert.Equal(new[] { "A", "B" }, Ui.Names(tree.Nodes[0].Nodes));
             TreeNode b1 = Ui.Add(panel, "B1", true);
             TreeNode b11 = Ui.Add(panel, "B11", true);
             Assert.Same(b1, b11.Parent);
@@ -47,19 +42,19 @@ namespace RED_StateMachine.Tests
             TreeNode a = Ui.Add(panel, "A", true);
             TreeNode b = Ui.Add(panel, "B");
             Ui.Menu(panel, "moveUpToolStripMenuItem");
-            Assert.Equal(new[] { "B", "A" }, Names(tree.Nodes[0].Nodes));
+            Assert.Equal(new[] { "B", "A" }, Ui.Names(tree.Nodes[0].Nodes));
             Ui.Menu(panel, "moveDownToolStripMenuItem");
-            Assert.Equal(new[] { "A", "B" }, Names(tree.Nodes[0].Nodes));
+            Assert.Equal(new[] { "A", "B" }, Ui.Names(tree.Nodes[0].Nodes));
 
             Ui.Menu(panel, "changeNameToolStripMenuItem", Ui.Fill("bt_OK", "tb_Name", "B2"));
             Assert.Equal("B2", b.Text);
             Assert.Equal("B2", ((SM_Node)b.Tag).Name);
 
             Ui.Menu(panel, "deleteToolStripMenuItem", Ui.No);
-            Assert.Equal(new[] { "A", "B2" }, Names(tree.Nodes[0].Nodes));
+            Assert.Equal(new[] { "A", "B2" }, Ui.Names(tree.Nodes[0].Nodes));
             Ui.Menu(panel, "deleteToolStripMenuItem", Ui.Yes);
             Assert.Equal("Do you want to remove the statement : B2?", Ui.Messages.Single());
-            Assert.Equal(new[] { "A" }, Names(tree.Nodes[0].Nodes));
+            Assert.Equal(new[] { "A" }, Ui.Names(tree.Nodes[0].Nodes));
             panel.Dispose();
         }
 
@@ -74,8 +69,8 @@ namespace RED_StateMachine.Tests
             Ui.Menu(panel, "TreeStripMenuItem_Copy", Ui.Yes);
             TreeNode b = Ui.Add(panel, "B");
             Ui.Menu(panel, "TreeStripMenuItem_Paste");
-            Assert.Equal(new[] { "A", "A", "B" }, Names(tree.Nodes[0].Nodes));
-            Assert.Equal(new[] { "A1" }, Names(tree.Nodes[0].Nodes[1].Nodes));
+            Assert.Equal(new[] { "A", "A", "B" }, Ui.Names(tree.Nodes[0].Nodes));
+            Assert.Equal(new[] { "A1" }, Ui.Names(tree.Nodes[0].Nodes[1].Nodes));
             Assert.NotSame(a.Tag, tree.Nodes[0].Nodes[1].Tag);
 
             tree.SelectedNode = b;
@@ -89,7 +84,7 @@ namespace RED_StateMachine.Tests
             tree.SelectedNode = a;
             Ui.Menu(panel, "TreeStripMenuItem_Paste");
             Assert.Empty(Ui.Messages);
-            Assert.Equal(new[] { "B", "A", "A" }, Names(tree.Nodes[0].Nodes));
+            Assert.Equal(new[] { "B", "A", "A" }, Ui.Names(tree.Nodes[0].Nodes));
 
             tree.SelectedNode = tree.Nodes[0].Nodes[0];
             Ui.Menu(panel, "TreeStripMenuItem_Cut");
@@ -97,9 +92,9 @@ namespace RED_StateMachine.Tests
             Ui.Add(panel, "C", true);
             Ui.Menu(panel, "TreeStripMenuItem_Paste", Ui.Yes);
             Assert.Equal("Cut&Paste is not allowed between two games! Just Copy&Paste?", Ui.Messages.Single());
-            Assert.Equal(new[] { "B", "C" }, Names(tree.Nodes[0].Nodes));
+            Assert.Equal(new[] { "B", "C" }, Ui.Names(tree.Nodes[0].Nodes));
             Ui.Call(panel, "lb_World1_Click", null, null);
-            Assert.Equal(new[] { "A", "A" }, Names(tree.Nodes[0].Nodes));
+            Assert.Equal(new[] { "A", "A" }, Ui.Names(tree.Nodes[0].Nodes));
             panel.Dispose();
         }
     }

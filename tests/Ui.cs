@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -87,6 +88,18 @@ namespace RED_StateMachine.Tests
                 form.Controls.OfType<ComboBox>().First(box => box.GetType() == typeof(ComboBox) && box.Text == "").Text = path;
                 form.Controls.OfType<Button>().First(button => button.Text == "Open").PerformClick();
             };
+        }
+
+        public static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + "/";
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        public static string[] Names(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
         }
 
         public static T Field<T>(object o, string name)
