@@ -25,13 +25,15 @@ namespace RED_StateMachine.Tests
                     Ui.Get<ListBox>(sm, "lB_States").SelectedIndex = 0;
                     shown = Ui.Get<ListBox>(sm, "lB_States").SelectedItem + ": " + Ui.Get<TextBox>(sm, "tb_Adv_State").Text;
                     Ui.Press(sm, "bt_AdvCon_Edit");
+                    Ui.Press(sm, "bt_AdvCon_Edit");
                     Ui.Get<ListBox>(sm, "lB_States").SelectedIndex = 0;
                     Ui.Press(sm, "bt_EXIT");
                 },
                 Ui.Fill("bt_OK", "tb_Name", "Near"),
                 Ui.Fill("bt_OK", "tb_Name", "Far"),
                 Ui.Fill("bt_OK", "tb_Code", "US_Front >"),
-                Ui.Fill("bt_OK", "tb_Code", "US_Front > 5"));
+                Ui.Fill("bt_OK", "tb_Code", "US_Front > 5"),
+                Ui.Fill("bt_Cancel", "tb_Code", "US_Front <"));
 
             Assert.Equal("Far: US_Front >", shown);
             Assert.StartsWith("Syntax Error : Advanced Condition or Action!", Ui.Messages.Single());
