@@ -836,14 +836,14 @@ namespace RED_StateMachine
                     for (int i = iStart; i < iEnd; i++)
                         strs[i] = "";
                     // Picks the replacement layout from how many lines are free. With iEnd -
-                    // iStart >= 3, the four lines iStart..iStart+3 are overwritten, and the last
-                    // of them lands on the closing brace when the gap is exactly 3.
+                    // iStart >= 3, the lines iStart..iStart+2 are overwritten, and the closing
+                    // "}" is written on the closing brace's line.
                     if (iEnd - iStart >= 3)
                     {
                         strs[iStart] = "DLL_EXPORT char* GetTeamName()";
                         strs[iStart + 1] = "{";
                         strs[iStart + 2] = "     return \"CoSpace Team\";";
-                        strs[iStart + 3] = "}";
+                        strs[iEnd] = "}";
                     }
                     else if (iEnd - iStart >= 2)
                     {

@@ -940,7 +940,7 @@ namespace RED_StateMachine
 					{
 						CState = 1;
 						tree_Strategy.SelectedNode = Pre_Meneuver;
-						MessageBox.Show("Syntax Error : Advanced Condition or Action!\r\n" + error_info);
+						MessageBox.Show("The exit condition must be set for Non-Interrupt action.");
 						return;
 					}
 				}
@@ -987,6 +987,7 @@ namespace RED_StateMachine
 
 			StateManagerFrm mnf = new StateManagerFrm(Cat);
 			mnf.ShowDialog(this);
+			mnf.Dispose();
 			cb_ExitState.Items.Clear();
 			foreach (CSR.SM_State state in CSR.AI_Manager.AI.States)
 			{
@@ -1876,7 +1877,8 @@ namespace RED_StateMachine
                     }
 
                         System.Diagnostics.Process obj = new System.Diagnostics.Process();
-                        obj.StartInfo.FileName = fn;
+                        obj.StartInfo.FileName = Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : fn;
+                        obj.StartInfo.Arguments = Environment.OSVersion.Platform == PlatformID.Unix ? "\"" + fn.Replace('\\', '/') + "\"" : "";
                         obj.Start();
                     
 
@@ -1920,7 +1922,8 @@ namespace RED_StateMachine
                     // Specify a valid file path.
                     // This file must exist or the Start method will fail.
                      System.Diagnostics.Process obj = new System.Diagnostics.Process();
-                     obj.StartInfo.FileName = hlpFilePath;
+                     obj.StartInfo.FileName = Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : hlpFilePath;
+                     obj.StartInfo.Arguments = Environment.OSVersion.Platform == PlatformID.Unix ? "\"" + hlpFilePath.Replace('\\', '/') + "\"" : "";
                      obj.Start();
                      return;
                 }
@@ -1945,7 +1948,8 @@ namespace RED_StateMachine
                     // Specify a valid file path.
                     // This file must exist or the Start method will fail.
                     System.Diagnostics.Process obj = new System.Diagnostics.Process();
-                    obj.StartInfo.FileName = hlpFilePath;
+                    obj.StartInfo.FileName = Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : hlpFilePath;
+                    obj.StartInfo.Arguments = Environment.OSVersion.Platform == PlatformID.Unix ? "\"" + hlpFilePath.Replace('\\', '/') + "\"" : "";
                     obj.Start();
                     return;
                 }

@@ -72,7 +72,7 @@ namespace RED_StateMachine.Tests
         public void The_virtual_robot_builds_an_AI_file_under_the_refused_team_name_or_reports_its_errors()
         {
             string folder = Ui.NewFolder();
-            File.WriteAllText(folder + "robo.c", "int Speed = 1;\n#define DLL_EXPORT\nDLL_EXPORT char* GetTeamName()\n{\n     return \"Robo Team\";\n}\n");
+            File.WriteAllText(folder + "robo.c", "int Speed = 1;\n#define DLL_EXPORT\nDLL_EXPORT char* GetTeamName()\n{\n     // the team\n     return \"Robo Team\";\n}\n");
             File.WriteAllText(folder + "broken.c", "int Speed = ;\n");
             RED_StateMachineForm panel = Ui.OpenPanel();
             string[] info = new string[2];
@@ -110,11 +110,11 @@ namespace RED_StateMachine.Tests
             Assert.Equal(new[] { "Please set a default application for opening \".c\" file, such as Visual Studio or Notepad" }, Ui.Messages);
 
             Ui.Click(panel, "bt_Help");
-            Assert.Equal(new[] { "Help file is not exist!" }, Ui.Messages);
+            Assert.Equal(new[] { "Please set a default application for opening \".pdf\" file." }, Ui.Messages);
             TreeView tree = Ui.Get<TreeView>(panel, "tree_Strategy");
             Message f1 = Message.Create(tree.Handle, 0x0100, (IntPtr)Keys.F1, IntPtr.Zero); // WM_KEYDOWN in the tree
             Ui.Drive(() => typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { f1 }));
-            Assert.Equal(new[] { "Help file is not exist!" }, Ui.Messages);
+            Assert.Equal(new[] { "Please set a default application for opening \".pdf\" file." }, Ui.Messages);
             panel.Dispose();
         }
     }

@@ -64,7 +64,7 @@ namespace RED_StateMachine.Tests
             Ui.Get<RadioButton>(panel, "rB_ST_NonInterupt").Checked = true;
             Ui.Drive(() => tree.SelectedNode = b);
             Assert.Same(a, tree.SelectedNode);
-            Assert.Single(Ui.Messages);
+            Assert.Equal(new[] { "The exit condition must be set for Non-Interrupt action." }, Ui.Messages);
 
             Ui.Get<RadioButton>(panel, "rB_ST_Default").Checked = true;
             Ui.Drive(() => tree.SelectedNode = b);
