@@ -1,23 +1,18 @@
-using System;
-using System.Windows.Forms;
-
 namespace RED_StateMachine
 {
-    public partial class AddStateFrm : Form
+    /// <summary>
+    /// The name dialog, asking for a new state's name.
+    /// </summary>
+    public class AddStateFrm : NodeNameForm
     {
         /// <summary>
         /// The new state's name after OK.
         /// </summary>
-        public string StateName;
+        public string StateName { get { return mn_name; } }
 
         public AddStateFrm()
         {
-            InitializeComponent();
-        }
-
-        private void bt_OK_Click(object sender, EventArgs e)
-        {
-            StateName = tb_Name.Text;
+            Text = "State Name";
         }
     }
 }

@@ -78,7 +78,7 @@ namespace RED_StateMachine
 
         #endregion
 
-        private System.Windows.Forms.TextBox tb_Name;
+        protected System.Windows.Forms.TextBox tb_Name;
         private System.Windows.Forms.Button bt_OK;
         private System.Windows.Forms.Button bt_Cancel;
     }

@@ -92,9 +92,9 @@ namespace RED_StateMachine.Tests
         {
             TeamNameForm dlg = new TeamNameForm();
             dlg.Team_Name = "Old";
-            Ui.Drive(() => dlg.ShowDialog(), Ui.Fill("bt_Cancel", "tb_TeamName", "Robo"));
+            Ui.Drive(() => dlg.ShowDialog(), Ui.Fill("bt_Cancel", "tb_Name", "Robo"));
             Assert.Equal("Old", dlg.Team_Name);
-            Ui.Drive(() => dlg.ShowDialog(), Ui.Fill("bt_OK", "tb_TeamName", "Robo"));
+            Ui.Drive(() => dlg.ShowDialog(), Ui.Fill("bt_OK", "tb_Name", "Robo"));
             Assert.Equal("Robo", dlg.Team_Name);
         }
     }
