@@ -28,13 +28,13 @@ namespace RED_StateMachine
 
 
         /// <summary>
-        /// The kind of one word, without the separator characters carried into it: NULL for no
-        /// word, IF, ELSE, a type name, INT for a number or a name, RELATION for the joins && and
-        /// ||, and WORD for anything else.
+        /// The kind of one word, without the white space around it: NULL for no word, IF, ELSE, a
+        /// type name, INT for a number or a name, RELATION for the joins && and ||, and WORD for
+        /// anything else.
         /// </summary>
         private static SyntaxEelement GetWordType(string word)
         {
-            word = word.Trim(op_chars.Concat(" \t\r\n;{}").ToArray());
+            word = word.Trim();
             if (word.Length == 0) return SyntaxEelement.NULL;
             switch (word)
             {
@@ -112,9 +112,11 @@ namespace RED_StateMachine
                 {
                     SyntaxEelement e1;
                     e1 = GetWordType(current_s);
+                    // The name before '[' is an array. Its element type is not known here, so it
+                    // counts as an int array.
                     if (e1 != SyntaxEelement.WORD)
                     {
-                        codes.Add(e1);
+                        codes.Add(e1 == SyntaxEelement.INT ? SyntaxEelement.INT_ARRAY : e1);
                     }
                     else { codes.Add(e1); break; }
                     codes.Add(SyntaxEelement.LEFT_BRACKET);
@@ -275,10 +277,10 @@ namespace RED_StateMachine
                     // skips their '=' so it is not read again as a relation.
                     i++;
                 }
-                // Runs for every character, after any branch has reset current_s, so the character
-                // just handled becomes the start of the next pending word; after an i++ it is the
-                // second character of the pair.
-                current_s += s[i];
+                // Any other character joins the pending word, which the characters handled above
+                // end.
+                else
+                    current_s += s[i];
             }
             codes.Add(GetWordType(current_s));
             return codes;
@@ -385,10 +387,10 @@ namespace RED_StateMachine
                     SyntaxEelement t = ParseSimpleString(node.node_codes);
                     if (t == SyntaxEelement.ERROR) return SyntaxEelement.ERROR;
                     List<SyntaxEelement> list = syntax_tree[syntax_tree.Count - 1].node_codes;
-                    int index = list.Count - 1;
+                    int index = list.FindLastIndex(c => c != SyntaxEelement.NULL);
                     // A BOOL group directly after IF is folded with it into one IF_EXPRESSION
                     // token instead of adding a separate BOOL.
-                    if (t == SyntaxEelement.BOOL && list[index] == SyntaxEelement.IF)
+                    if (t == SyntaxEelement.BOOL && index >= 0 && list[index] == SyntaxEelement.IF)
                     {
                         list.RemoveAt(index);
                         list.Add(SyntaxEelement.IF_EXPRESSION);
@@ -404,18 +406,18 @@ namespace RED_StateMachine
                     if (syntax_tree.Count < 2) return  SyntaxEelement.ERROR;
                     node = syntax_tree[syntax_tree.Count - 1];
                     syntax_tree.RemoveAt(syntax_tree.Count - 1);
-                    if (node.val != SyntaxEelement.RIGHT_BRAKET) return  SyntaxEelement.ERROR;
+                    if (node.val != SyntaxEelement.LEFT_BRACKET) return  SyntaxEelement.ERROR;
                     SyntaxEelement t = ParseSimpleString(node.node_codes);
                     if ( t == SyntaxEelement.ERROR) return  SyntaxEelement.ERROR;
-                    if (t != SyntaxEelement.CHAR || t!= SyntaxEelement.INT ) return SyntaxEelement.ERROR;
+                    if (t != SyntaxEelement.CHAR && t!= SyntaxEelement.INT ) return SyntaxEelement.ERROR;
                     List<SyntaxEelement> list = syntax_tree[syntax_tree.Count - 1].node_codes;
                     int index = list.Count - 1;
                     SyntaxEelement l = list[index];
                     list.RemoveAt(index);
-                    if (l != SyntaxEelement.BYTE_ARRAY) list.Add( SyntaxEelement.BYTE);
-                    else if (l != SyntaxEelement.CHAR_ARRAY) list.Add( SyntaxEelement.CHAR);
-                    else if (l != SyntaxEelement.BOOL_ARRAY) list.Add( SyntaxEelement.BOOL);
-                    else if (l != SyntaxEelement.INT_ARRAY) list.Add( SyntaxEelement.INT);
+                    if (l == SyntaxEelement.BYTE_ARRAY) list.Add( SyntaxEelement.BYTE);
+                    else if (l == SyntaxEelement.CHAR_ARRAY) list.Add( SyntaxEelement.CHAR);
+                    else if (l == SyntaxEelement.BOOL_ARRAY) list.Add( SyntaxEelement.BOOL);
+                    else if (l == SyntaxEelement.INT_ARRAY) list.Add( SyntaxEelement.INT);
                     else return  SyntaxEelement.ERROR;
                     continue;
                 }
@@ -490,10 +492,10 @@ namespace RED_StateMachine
                     int index = list.Count-1;
                     SyntaxEelement l = list[index];
                     list.RemoveAt(index);
-                    if(l!= SyntaxEelement.BYTE_ARRAY) list.Add( SyntaxEelement.BYTE);
-                    else if(l!= SyntaxEelement.CHAR_ARRAY) list.Add( SyntaxEelement.CHAR);
-                    else if(l!= SyntaxEelement.BOOL_ARRAY) list.Add( SyntaxEelement.BOOL);
-                    else if(l!= SyntaxEelement.INT_ARRAY) list.Add( SyntaxEelement.INT );
+                    if(l== SyntaxEelement.BYTE_ARRAY) list.Add( SyntaxEelement.BYTE);
+                    else if(l== SyntaxEelement.CHAR_ARRAY) list.Add( SyntaxEelement.CHAR);
+                    else if(l== SyntaxEelement.BOOL_ARRAY) list.Add( SyntaxEelement.BOOL);
+                    else if(l== SyntaxEelement.INT_ARRAY) list.Add( SyntaxEelement.INT );
                     else return SyntaxEelement.ERROR;
                     continue;
                 }

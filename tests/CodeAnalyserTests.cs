@@ -17,6 +17,7 @@ namespace RED_StateMachine.Tests
         [InlineData("if (a > 1) {", SyntaxEelement.ERROR)]
         [InlineData("a = 1", SyntaxEelement.ERROR)]
         [InlineData("a = 1.5;", SyntaxEelement.ERROR)]
+        [InlineData("a = [1];", SyntaxEelement.ERROR)]
         public void IsStatements_tells_statements_from_conditions_and_errors(string code, SyntaxEelement kind)
         {
             Assert.Equal(kind, CodeAnalyser.IsStatements(code));
