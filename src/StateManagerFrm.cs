@@ -30,10 +30,13 @@ namespace RED_StateMachine
                 this.lB_States.SelectedItem = st;
                 // Add to the list box first. Setting SelectedItem makes the change handler write
                 // the on-screen values into the previous state before the new state's values are
-                // loaded.
+                // loaded. When the shown advanced condition fails the check, the selection stays
+                // on the previous state, and its values stay on screen.
                 CSR.AI_Manager.AI.States.Add(st);
-                UpdateStateToGUI(st);
+                if (lB_States.SelectedItem == st)
+                    UpdateStateToGUI(st);
             }
+            addSt.Dispose();
         }
 
         private void UpdateGUI_To_Action(CSR.SM_State ai_st)
@@ -384,6 +387,7 @@ namespace RED_StateMachine
             ef.TopMost = true;
             ef.ShowDialog();
             tb_Adv_State.Text = ef.GetCode();
+            ef.Dispose();
         }
 
         private void cb_AddOr_DrawItem(object sender, DrawItemEventArgs e)

@@ -14,7 +14,7 @@ namespace RED_StateMachine.Tests
         public void States_are_added_and_checked_and_go_back_into_the_project_and_the_exit_state_list()
         {
             RED_StateMachineForm panel = Ui.OpenPanel();
-            string shown = null;
+            string shown = null, kept = null;
             Ui.Click(panel, "bt_DefineState",
                 sm =>
                 {
@@ -24,6 +24,8 @@ namespace RED_StateMachine.Tests
                     Ui.Press(sm, "bt_AdvCon_Edit");
                     Ui.Get<ListBox>(sm, "lB_States").SelectedIndex = 0;
                     shown = Ui.Get<ListBox>(sm, "lB_States").SelectedItem + ": " + Ui.Get<TextBox>(sm, "tb_Adv_State").Text;
+                    Ui.Press(sm, "bt_ADD");
+                    kept = Ui.Get<ListBox>(sm, "lB_States").SelectedItem + ": " + Ui.Get<TextBox>(sm, "tb_Adv_State").Text;
                     Ui.Press(sm, "bt_AdvCon_Edit");
                     Ui.Press(sm, "bt_AdvCon_Edit");
                     Ui.Get<ListBox>(sm, "lB_States").SelectedIndex = 0;
@@ -32,15 +34,18 @@ namespace RED_StateMachine.Tests
                 Ui.Fill("bt_OK", "tb_Name", "Near"),
                 Ui.Fill("bt_OK", "tb_Name", "Far"),
                 Ui.Fill("bt_OK", "tb_Code", "US_Front >"),
+                Ui.Fill("bt_OK", "tb_Name", "Mid"),
                 Ui.Fill("bt_OK", "tb_Code", "US_Front > 5"),
                 Ui.Fill("bt_Cancel", "tb_Code", "US_Front <"));
 
             Assert.Equal("Far: US_Front >", shown);
-            Assert.StartsWith("Syntax Error : Advanced Condition or Action!", Ui.Messages.Single());
-            Assert.Equal(new[] { "Near", "Far" }, AI_Manager.AI.States.Select(s => s.Name));
+            Assert.Equal(shown, kept);
+            Assert.Equal(2, Ui.Messages.Count);
+            Assert.All(Ui.Messages, m => Assert.StartsWith("Syntax Error : Advanced Condition or Action!", m));
+            Assert.Equal(new[] { "Near", "Far", "Mid" }, AI_Manager.AI.States.Select(s => s.Name));
             Assert.Equal(30, AI_Manager.AI.States[0].sensors[0].ValMax);
             Assert.Equal("US_Front > 5", AI_Manager.AI.States[1].Adv_State);
-            Assert.Equal(new object[] { "Near", "Far" }, Ui.Get<ComboBox>(panel, "cb_ExitState").Items.Cast<object>());
+            Assert.Equal(new object[] { "Near", "Far", "Mid" }, Ui.Get<ComboBox>(panel, "cb_ExitState").Items.Cast<object>());
             panel.Dispose();
         }
 
