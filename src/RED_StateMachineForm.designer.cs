@@ -241,23 +241,23 @@ namespace RED_StateMachine
 			CSR.AI_Manager.AI.OnTimerFunc.FuncType = CSR.FunctionType.VOID;
 
 			CSR.AI_Manager.AI.Game0.Name = "Game0";
-			CSR.AI_Manager.AI.OnTimerFunc.FuncType = CSR.FunctionType.VOID;
+			CSR.AI_Manager.AI.Game0.FuncType = CSR.FunctionType.VOID;
 			CSR.AI_Manager.AI.Game1.Name = "Game1";
-			CSR.AI_Manager.AI.OnTimerFunc.FuncType = CSR.FunctionType.VOID;
+			CSR.AI_Manager.AI.Game1.FuncType = CSR.FunctionType.VOID;
 			CSR.AI_Manager.AI.Game2.Name = "Game2";
-			CSR.AI_Manager.AI.OnTimerFunc.FuncType = CSR.FunctionType.VOID;
+			CSR.AI_Manager.AI.Game2.FuncType = CSR.FunctionType.VOID;
 			CSR.AI_Manager.AI.Game3.Name = "Game3";
-			CSR.AI_Manager.AI.OnTimerFunc.FuncType = CSR.FunctionType.VOID;
+			CSR.AI_Manager.AI.Game3.FuncType = CSR.FunctionType.VOID;
 			CSR.AI_Manager.AI.Game4.Name = "Game4";
-			CSR.AI_Manager.AI.OnTimerFunc.FuncType = CSR.FunctionType.VOID;
+			CSR.AI_Manager.AI.Game4.FuncType = CSR.FunctionType.VOID;
 			CSR.AI_Manager.AI.Game5.Name = "Game5";
-			CSR.AI_Manager.AI.OnTimerFunc.FuncType = CSR.FunctionType.VOID;
+			CSR.AI_Manager.AI.Game5.FuncType = CSR.FunctionType.VOID;
 			CSR.AI_Manager.AI.Game6.Name = "Game6";
-			CSR.AI_Manager.AI.OnTimerFunc.FuncType = CSR.FunctionType.VOID;
+			CSR.AI_Manager.AI.Game6.FuncType = CSR.FunctionType.VOID;
 			CSR.AI_Manager.AI.Game7.Name = "Game7";
-			CSR.AI_Manager.AI.OnTimerFunc.FuncType = CSR.FunctionType.VOID;
+			CSR.AI_Manager.AI.Game7.FuncType = CSR.FunctionType.VOID;
 			CSR.AI_Manager.AI.Game8.Name = "Game8";
-			CSR.AI_Manager.AI.OnTimerFunc.FuncType = CSR.FunctionType.VOID;
+			CSR.AI_Manager.AI.Game8.FuncType = CSR.FunctionType.VOID;
 
 			ContextMenuStrip ctr = new ContextMenuStrip();
 			tb_Adv_Action.ContextMenuStrip = ctr;
@@ -1361,10 +1361,8 @@ namespace RED_StateMachine
 			}
 
 			bool bLoaded = CSR.AI_Manager.LoadAI_NoForm(fileName);
-			if (!bLoaded)
-				return;
-
-			UpdateDefaultGlobalVariable();
+			if (bLoaded)
+				UpdateDefaultGlobalVariable();
 
 			string[] ss = fileName.Split('\\');
 			this.Text = CSR.AI_Manager.AI.ProjectName + " - AI Development Panel";
@@ -1783,6 +1781,7 @@ namespace RED_StateMachine
 			catch
 			{
 				MessageBox.Show("Failed to load Robot Interface!");
+				return;
 			}
             UpdatGUI_From_MotherBoardInterface(ref MBI);
 			CSR.AI_Manager.AI.RobotID = tB_RobotID.Text;
