@@ -67,6 +67,7 @@ namespace RED_StateMachine
         // Save every error info.
         private string ShellRun_ErrorInfo = null;
         private string ShellRun_StandardOutputInfo = null;
+        private int ShellRun_ExitCode = 0;
         /// <summary>
         /// Idle means the timer does nothing. Only CreateCPP_A167 starts the sequence.
         /// </summary>
@@ -731,10 +732,11 @@ namespace RED_StateMachine
                 Run.StartInfo.RedirectStandardError = true;
                 Run.StartInfo.WorkingDirectory = CSF.Get(CSFolder.BOARD);
                 Run.Start();
-                // stderr is read to the end before stdout. If a tool filled the stdout pipe buffer
-                // first, the two processes could wait on each other.
+                // stdout is read in the background while stderr is read to the end, so a tool that
+                // fills either pipe is never left waiting on it.
+                var output = Run.StandardOutput.ReadToEndAsync();
                 ShellRun_ErrorInfo = Run.StandardError.ReadToEnd();
-                ShellRun_StandardOutputInfo = Run.StandardOutput.ReadToEnd();
+                ShellRun_StandardOutputInfo = output.Result;
                 // Callers show this combined text only when an expected output file is missing.
                 // Success is judged by whether the file exists, not by the exit code.
                 string info = ShellRun_StandardOutputInfo + ShellRun_ErrorInfo;
@@ -742,6 +744,7 @@ namespace RED_StateMachine
                 // afterwards.
                 rTB_Info.Text = "OK";
                 Run.WaitForExit();
+                Run.Dispose();
                 return info;
             }
             catch (Exception ex)
@@ -1047,8 +1050,14 @@ namespace RED_StateMachine
 
                 string rlt = ShellRun_A167("hardware\\tools\\avr\\bin\\avrdude", args, CSF.Get(CSFolder.BOARD) + "Arduino167");
                 BoardInfo += "\r\n" + rlt;
-                // This success text is shown without looking at avrdude's output. The actual
-                // output is appended to BoardInfo.
+                // The success text is shown only when avrdude exits with 0; otherwise its output,
+                // which BoardInfo also holds, is shown.
+                if (ShellRun_ExitCode != 0)
+                {
+                    rTB_Info.Text += "\r\n" + rlt;
+                    MessageBox.Show(rlt);
+                    return;
+                }
                 rTB_Info.Text += "\r\nProgram Upload Successfully";
                 MessageBox.Show("Program Upload Successfully");
             }
@@ -1073,12 +1082,15 @@ namespace RED_StateMachine
                 Run.StartInfo.RedirectStandardError = true;
                 Run.StartInfo.WorkingDirectory = WorkingDir;
                 Run.Start();
+                var output = Run.StandardOutput.ReadToEndAsync();
                 ShellRun_ErrorInfo = Run.StandardError.ReadToEnd();
-                ShellRun_StandardOutputInfo = Run.StandardOutput.ReadToEnd();
+                ShellRun_StandardOutputInfo = output.Result;
                 // Only stderr is returned. stdout is kept in ShellRun_StandardOutputInfo but is
                 // not shown.
                 string info = ShellRun_ErrorInfo;
                 Run.WaitForExit();
+                ShellRun_ExitCode = Run.ExitCode;
+                Run.Dispose();
                 // Every run, including a successful compile, resets the state to Idle here. The
                 // timer handler sets the next state after this returns.
                 _uploadState = UploadState.Idle;
@@ -1086,6 +1098,7 @@ namespace RED_StateMachine
             }
             catch (Exception ex)
             {
+                ShellRun_ExitCode = -1;
                 _uploadState = UploadState.Idle;
                 return ex.Message;
             }

@@ -2,6 +2,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using CS.Base.Doc;
 using CS.Base.ZigbeeCOM;
@@ -74,6 +75,32 @@ namespace RED_StateMachine.Tests
             Assert.Empty(Ui.Messages);
             foreach (string folder in new[] { "CoSpace", "Arduino167/Prog/code", "Arduino167/Build/sketch" })
                 Assert.Empty(Directory.GetFiles(Board + folder));
+            uploader.Dispose();
+        }
+
+        [Fact]
+        public void A_failed_upload_shows_the_robot_boards_answer_and_not_success()
+        {
+            ArduinoUploaderFrm uploader = OpenUploader("void Game0() { }\n", 1);
+            File.Delete(Board + "Arduino167/Build/CsBot.cpp.hex");
+            Ui.Drive(() => Ui.Call(uploader, "Upload_A167", "-patmega2560 -cwiring"));
+            Assert.StartsWith("avrdude: can't open input file Build/CsBot.cpp.hex", Ui.Messages.Single());
+            Assert.DoesNotContain("Program Upload Successfully", Ui.Get<RichTextBox>(uploader, "rTB_Info").Text);
+            uploader.Dispose();
+        }
+
+        [Fact]
+        public void A_board_tool_that_writes_much_to_its_standard_output_runs_to_its_end()
+        {
+            string tool = Board + "Arduino167/chatty";
+            File.WriteAllText(tool, "#!/bin/sh\nseq 100000\necho done >&2\n");
+            Process.Start("chmod", "+x " + tool).WaitForExit();
+            ArduinoUploaderFrm uploader = OpenUploader("void Game0() { }\n", 1);
+            Task<object> run = Task.Run(() => Ui.Call(uploader, "ShellRun_A167", "chatty", "", Board + "Arduino167"));
+            bool ended = run.Wait(30000);
+            File.Delete(tool);
+            Assert.True(ended);
+            Assert.Equal("done\n", run.Result);
             uploader.Dispose();
         }
 
