@@ -959,7 +959,7 @@ namespace RED_StateMachine
 				}
 				else
 				{
-					if (treeLevel == 3)
+					if (treeLevel == CSR.SM_AI.tree_max_depth)
 					{
 						Tree_Menu.Items[0].Enabled = true;
 						Tree_Menu.Items[1].Enabled = false;
