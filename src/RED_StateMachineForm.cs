@@ -26,8 +26,7 @@ namespace RED_StateMachine
 		#region Init & Control enviroment
         private void LoadRE_Interface()
         {
-        	string f = RDI_File;
-            f = CSF.GetFullFile(RDI_File, CSFolder.Rescue);
+        	string f = CSF.GetFullFile(RDI_File, CSFolder.Rescue);
             _re_inf = ObjectXMLSerializer<RE_Interface>.Load(f);
         }
 		int _WorldID = 1;
@@ -461,7 +460,7 @@ namespace RED_StateMachine
 
 					int val = Convert.ToInt32(nud.Text);
 
-					if ((decimal)val < nud.Minimum || (decimal)val > nud.Maximum)
+					if (val < nud.Minimum || val > nud.Maximum)
 					{
 						return;
 					}
@@ -1364,7 +1363,6 @@ namespace RED_StateMachine
 			if (bLoaded)
 				UpdateDefaultGlobalVariable();
 
-			string[] ss = fileName.Split('\\');
 			this.Text = CSR.AI_Manager.AI.ProjectName + " - AI Development Panel";
 
 			if (!bLoaded)
@@ -2258,9 +2256,7 @@ namespace RED_StateMachine
 		{
 			Update_Statement_ActionTpye_ForeColor();
 
-			ACTION_TYPE action_type = _ActionType;
-
-			if (action_type == CSR.ACTION_TYPE.NonInterupt)
+			if (_ActionType == CSR.ACTION_TYPE.NonInterupt)
 			{
 				cb_ExitState.Enabled = true;
 				cb_Duration.Enabled = false;

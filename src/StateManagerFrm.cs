@@ -195,13 +195,13 @@ namespace RED_StateMachine
                 bool IsMin = true;
                 foreach (SensorControlComponent s in sensorCC)
                 {
-                    if (s.NUD_Max == (NumericUpDown)sender)
+                    if (s.NUD_Max == sender)
                     {
                         nud = s.NUD_Max;
                         IsMin = false;
                         break;
                     }
-                    else if (s.NUD_Min == (NumericUpDown)sender)
+                    else if (s.NUD_Min == sender)
                     {
                         nud = s.NUD_Min;
                         break;
